@@ -1,0 +1,111 @@
+namespace ConceptComTimeSurvey
+{
+    internal sealed partial class __cptTimeSurveyQty_EventProvider : __cptTimeSurveyQty_Event, System.IDisposable
+    {
+        /// <summary>
+        /// Container the provider was built on; Init asks it for the connection point of the event
+        /// interface.
+        /// </summary>
+        private System.Runtime.InteropServices.ComTypes.IConnectionPointContainer m_ConnectionPointContainer;
+        private System.Collections.ArrayList m_aEventSinkHelpers;
+        private System.Runtime.InteropServices.ComTypes.IConnectionPoint m_ConnectionPoint;
+
+        private void Init()
+        {
+            System.Runtime.InteropServices.ComTypes.IConnectionPoint pconnpt = null;
+            // Identifies the outgoing event interface; it must match the Guid on
+            // __cptTimeSurveyQty, or FindConnectionPoint returns a different or no connection
+            // point.
+            System.Guid g = new System.Guid(new byte[] { 171, 207, 169, 246, 61, 193, 244, 78, 152, 1, 108, 6, 51, 100, 128, 105 });
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pconnpt);
+            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pconnpt));
+            // The sink list is created together with the connection point, and
+            // remove_ChangeRilRight nulls both together, so each is null only while the other is.
+            this.m_aEventSinkHelpers = new System.Collections.ArrayList();
+        }
+
+        /// <summary>
+        /// Each subscription gets its own sink and its own Advise cookie, so the same handler added
+        /// twice is advised twice and must be removed twice.
+        /// </summary>
+        public void add_ChangeRilRight(__cptTimeSurveyQty_ChangeRilRightEventHandler value)
+        {
+          System.Threading.Monitor.Enter(this);
+          try
+          {
+            // The connection point is looked up lazily on the first subscription and again after
+            // the last one has been removed.
+            if (this.m_ConnectionPoint == null)
+              this.Init();
+            __cptTimeSurveyQty_SinkHelper temp = new __cptTimeSurveyQty_SinkHelper();
+            int cookie = 0;
+            this.m_ConnectionPoint.Advise(temp, out cookie);
+            // The cookie is kept on the sink because Unadvise needs it at removal.
+            temp.m_dwCookie = cookie;
+            temp.m_ChangeRilRightDelegate = value;
+            this.m_aEventSinkHelpers.Add(temp);
+          }
+          finally
+          {
+            System.Threading.Monitor.Exit(this);
+          }
+        }
+
+        public void remove_ChangeRilRight(__cptTimeSurveyQty_ChangeRilRightEventHandler value)
+        {
+          System.Threading.Monitor.Enter(this);
+          try
+          {
+            // With no subscription yet, or after the last one was removed, there is nothing to do
+            // and an unknown handler is ignored.
+            if (this.m_aEventSinkHelpers != null)
+            {
+              int count = this.m_aEventSinkHelpers.Count;
+              for (int index = 0; index < count; ++index)
+              {
+                __cptTimeSurveyQty_SinkHelper sinkHelper = (__cptTimeSurveyQty_SinkHelper)this.m_aEventSinkHelpers[index];
+                // Delegate equality compares target and method, so only the first matching sink is
+                // removed per call.
+                if (sinkHelper.m_ChangeRilRightDelegate != null && sinkHelper.m_ChangeRilRightDelegate.Equals((object)value))
+                {
+                  this.m_aEventSinkHelpers.RemoveAt(index);
+                  this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                  // count was taken before RemoveAt, so 1 means the list is now empty; the
+                  // connection point is then released so a later add starts over through Init.
+                  if (count == 1)
+                  {
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)null;
+                    this.m_aEventSinkHelpers = (System.Collections.ArrayList)null;
+                  }
+                  break;
+                }
+              }
+            }
+          }
+          finally
+          {
+            System.Threading.Monitor.Exit(this);
+          }
+        }
+
+        /// <summary>
+        /// pICPC must implement IConnectionPointContainer, otherwise the cast throws
+        /// InvalidCastException here.
+        /// </summary>
+        public __cptTimeSurveyQty_EventProvider(object pICPC)
+        {
+            this.m_ConnectionPointContainer = ((System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)(pICPC));
+        }
+
+
+
+        public void Dispose()
+        {
+          // Cleanup is routed through Finalize, then SuppressFinalize keeps the runtime from
+          // running it a second time.
+          this.Finalize();
+          System.GC.SuppressFinalize(this);
+        }        
+    }  
+}
