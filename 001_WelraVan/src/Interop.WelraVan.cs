@@ -407,6 +407,40 @@ namespace WelraVan {
         public __xnDialogs_EventProvider(object typedObject){this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)typedObject;}
     }
 
+    sealed partial class __xnDialogs_EventProvider {
+        event __xnDialogs_WMCommandEventHandler __xnDialogs_Event.WMCommand { add { this.add_WMCommand(value); } remove { this.remove_WMCommand(value); } }
+
+        event __xnDialogs_InitDialogEventHandler __xnDialogs_Event.InitDialog { add { this.add_InitDialog(value); } remove { this.remove_InitDialog(value); } }
+
+        event __xnDialogs_FileChangeEventHandler __xnDialogs_Event.FileChange { add { this.add_FileChange(value); } remove { this.remove_FileChange(value); } }
+
+        event __xnDialogs_FolderChangeEventHandler __xnDialogs_Event.FolderChange { add { this.add_FolderChange(value); } remove { this.remove_FolderChange(value); } }
+
+        event __xnDialogs_DialogOKEventHandler __xnDialogs_Event.DialogOK { add { this.add_DialogOK(value); } remove { this.remove_DialogOK(value); } }
+
+        event __xnDialogs_TypeChangeEventHandler __xnDialogs_Event.TypeChange { add { this.add_TypeChange(value); } remove { this.remove_TypeChange(value); } }
+
+        event __xnDialogs_DialogCloseEventHandler __xnDialogs_Event.DialogClose { add { this.add_DialogClose(value); } remove { this.remove_DialogClose(value); } }
+
+        /// <summary>
+        /// The cleanup that Dispose looks up by name. When connected, unadvises every sink still
+        /// listed, releases the connection point and nulls both fields, so a later add runs Init
+        /// again. Not a destructor: the collector may already have finalized the connection
+        /// point's wrapper by the time it would run.
+        /// </summary>
+        void Finalize() {
+            lock(this){
+                if (this.m_ConnectionPoint != null){
+                    foreach (__xnDialogs_SinkHelper helper in this.m_aEventSinkHelpers)
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+        }
+    }
+
     /// <summary>
     /// These delegates are for .NET handlers only. ComVisible(false) keeps them out of anything
     /// exported to COM.
@@ -472,6 +506,28 @@ namespace WelraVan {
         [PreserveSig]
         [DispId(7)]
         void DialogClose();
+    }
+
+    /// <summary>
+    /// The events of the dialogs object. The runtime creates the provider named here on the COM
+    /// object when a caller uses these events.
+    /// </summary>
+    [ComEventInterface(typeof(__xnDialogs), typeof(__xnDialogs_EventProvider))]
+    [ComVisible(false)]
+    public interface __xnDialogs_Event {
+        event __xnDialogs_WMCommandEventHandler WMCommand;
+
+        event __xnDialogs_InitDialogEventHandler InitDialog;
+
+        event __xnDialogs_FileChangeEventHandler FileChange;
+
+        event __xnDialogs_FolderChangeEventHandler FolderChange;
+
+        event __xnDialogs_DialogOKEventHandler DialogOK;
+
+        event __xnDialogs_TypeChangeEventHandler TypeChange;
+
+        event __xnDialogs_DialogCloseEventHandler DialogClose;
     }
 
     [Guid("F86CA166-1327-487A-9C78-9F7B0C0B8C86")]
@@ -639,6 +695,26 @@ namespace WelraVan {
         public __xnTimer_EventProvider(object typedObject){this.m_ConnectionPointContainer = (System.Runtime.InteropServices.ComTypes.IConnectionPointContainer)typedObject;}
     }
 
+    sealed partial class __xnTimer_EventProvider {
+        event __xnTimer_OnTimerEventHandler __xnTimer_Event.OnTimer { add { this.add_OnTimer(value); } remove { this.remove_OnTimer(value); } }
+
+        /// <summary>
+        /// The cleanup that Dispose looks up by name: unadvises the sinks still listed and
+        /// releases the connection point, as the dialog provider's Finalize does.
+        /// </summary>
+        void Finalize() {
+            lock(this){
+                if (this.m_ConnectionPoint != null){
+                    foreach (__xnTimer_SinkHelper helper in this.m_aEventSinkHelpers)
+                        this.m_ConnectionPoint.Unadvise(helper.m_dwCookie);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+        }
+    }
+
     [ComVisible(false)]
     public delegate void __xnTimer_OnTimerEventHandler();
 
@@ -653,5 +729,14 @@ namespace WelraVan {
         [PreserveSig]
         [DispId(1)]
         void OnTimer();
+    }
+
+    /// <summary>
+    /// The event of the timer object, reached through the provider named here.
+    /// </summary>
+    [ComEventInterface(typeof(__xnTimer), typeof(__xnTimer_EventProvider))]
+    [ComVisible(false)]
+    public interface __xnTimer_Event {
+        event __xnTimer_OnTimerEventHandler OnTimer;
     }
 }
