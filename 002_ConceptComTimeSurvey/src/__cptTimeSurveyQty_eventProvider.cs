@@ -108,4 +108,39 @@ namespace ConceptComTimeSurvey
           System.GC.SuppressFinalize(this);
         }        
     }  
+
+    internal sealed partial class __cptTimeSurveyQty_EventProvider
+    {
+        event __cptTimeSurveyQty_ChangeRilRightEventHandler __cptTimeSurveyQty_Event.ChangeRilRight
+        {
+            add { this.add_ChangeRilRight(value); }
+            remove { this.remove_ChangeRilRight(value); }
+        }
+
+        /// <summary>
+        /// The cleanup that Dispose calls: when connected, unadvises every sink still listed,
+        /// releases the connection point and nulls both fields, so a later add runs Init again.
+        /// Not a destructor: the collector may already have finalized the connection point's
+        /// wrapper by the time it would run.
+        /// </summary>
+        private void Finalize()
+        {
+            System.Threading.Monitor.Enter(this);
+            try
+            {
+                if (this.m_ConnectionPoint != null)
+                {
+                    foreach (__cptTimeSurveyQty_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
+                        this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
+                }
+            }
+            finally
+            {
+                System.Threading.Monitor.Exit(this);
+            }
+        }
+    }
 }

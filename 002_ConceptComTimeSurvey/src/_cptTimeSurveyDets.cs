@@ -1,7 +1,6 @@
 namespace ConceptComTimeSurvey
 {
     using ZenrorioComDatabase;
-    using ZenrorioComErrors;
     using System.Runtime.CompilerServices;
     using System.Runtime.InteropServices;
 
