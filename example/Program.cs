@@ -1,7 +1,6 @@
 namespace Example
 {
     using System;
-    using System.Linq;
     using System.Runtime.InteropServices;
     using ConceptComTimeSurvey;
     using Stubs;
@@ -54,7 +53,7 @@ namespace Example
 
             int w = 1, l = 2;
             bool cancel = false;
-            foreach (__xnDialogs sink in dialogs.Sinks.ToList())
+            foreach (__xnDialogs sink in dialogs.Sinks)
             {
                 sink.WMCommand(100, ref w, ref l);
                 sink.InitDialog(100);
@@ -64,9 +63,9 @@ namespace Example
                 sink.TypeChange(100);
                 sink.DialogClose();
             }
-            foreach (__xnTimer sink in timer.Sinks.ToList())
+            foreach (__xnTimer sink in timer.Sinks)
                 sink.OnTimer();
-            foreach (__cptTimeSurveyQty sink in quantity.Sinks.ToList())
+            foreach (__cptTimeSurveyQty sink in quantity.Sinks)
                 sink.ChangeRilRight();
             Console.WriteLine($"Back at the dialogs source: wParam={w} lParam={l} bCancel={cancel}");
 

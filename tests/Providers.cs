@@ -1,7 +1,6 @@
 namespace InteropTests
 {
     using System;
-    using System.Linq;
     using System.Runtime.InteropServices;
     using Stubs;
 
@@ -19,7 +18,7 @@ namespace InteropTests
 
         public static void Raise<TSink>(ComEventSource source, Action<TSink> raise)
         {
-            foreach (TSink sink in source.Sinks.ToList())
+            foreach (TSink sink in source.Sinks)
                 raise(sink);
         }
     }
