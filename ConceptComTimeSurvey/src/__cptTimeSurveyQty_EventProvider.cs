@@ -18,7 +18,7 @@ namespace ConceptComTimeSurvey
             // point.
             System.Guid g = new System.Guid(new byte[] { 171, 207, 169, 246, 61, 193, 244, 78, 152, 1, 108, 6, 51, 100, 128, 105 });
             this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pconnpt);
-            this.m_ConnectionPoint = ((System.Runtime.InteropServices.ComTypes.IConnectionPoint)(pconnpt));
+            this.m_ConnectionPoint = pconnpt;
             // The sink list is created together with the connection point, and
             // remove_ChangeRilRight nulls both together, so each is null only while the other is.
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
@@ -66,7 +66,7 @@ namespace ConceptComTimeSurvey
                 __cptTimeSurveyQty_SinkHelper sinkHelper = (__cptTimeSurveyQty_SinkHelper)this.m_aEventSinkHelpers[index];
                 // Delegate equality compares target and method, so only the first matching sink is
                 // removed per call.
-                if (sinkHelper.m_ChangeRilRightDelegate != null && sinkHelper.m_ChangeRilRightDelegate.Equals((object)value))
+                if (sinkHelper.m_ChangeRilRightDelegate != null && sinkHelper.m_ChangeRilRightDelegate.Equals(value))
                 {
                   this.m_aEventSinkHelpers.RemoveAt(index);
                   this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
@@ -74,9 +74,9 @@ namespace ConceptComTimeSurvey
                   // connection point is then released so a later add starts over through Init.
                   if (count == 1)
                   {
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
-                    this.m_ConnectionPoint = (System.Runtime.InteropServices.ComTypes.IConnectionPoint)null;
-                    this.m_aEventSinkHelpers = (System.Collections.ArrayList)null;
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
+                    this.m_ConnectionPoint = null;
+                    this.m_aEventSinkHelpers = null;
                   }
                   break;
                 }
@@ -132,7 +132,7 @@ namespace ConceptComTimeSurvey
                 {
                     foreach (__cptTimeSurveyQty_SinkHelper sinkHelper in this.m_aEventSinkHelpers)
                         this.m_ConnectionPoint.Unadvise(sinkHelper.m_dwCookie);
-                    System.Runtime.InteropServices.Marshal.ReleaseComObject((object)this.m_ConnectionPoint);
+                    System.Runtime.InteropServices.Marshal.ReleaseComObject(this.m_ConnectionPoint);
                     this.m_ConnectionPoint = null;
                     this.m_aEventSinkHelpers = null;
                 }

@@ -23,7 +23,6 @@ namespace ConceptComTimeSurvey
             if (this.m_ChangeRilRightDelegate != null)
             {
                 this.m_ChangeRilRightDelegate();
-                return;
             }
         }
 
