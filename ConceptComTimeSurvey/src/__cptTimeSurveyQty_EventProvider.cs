@@ -13,11 +13,10 @@ namespace ConceptComTimeSurvey
         private void Init()
         {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pconnpt = null;
-            // Identifies the outgoing event interface; it must match the Guid on
-            // __cptTimeSurveyQty, or FindConnectionPoint returns a different or no connection
-            // point.
-            System.Guid g = new System.Guid(new byte[] { 171, 207, 169, 246, 61, 193, 244, 78, 152, 1, 108, 6, 51, 100, 128, 105 });
-            this.m_ConnectionPointContainer.FindConnectionPoint(ref g, out pconnpt);
+            // Identifies the outgoing event interface, __cptTimeSurveyQty, whose connection point
+            // FindConnectionPoint returns.
+            System.Guid iid = typeof(__cptTimeSurveyQty).GUID;
+            this.m_ConnectionPointContainer.FindConnectionPoint(ref iid, out pconnpt);
             this.m_ConnectionPoint = pconnpt;
             // The sink list is created together with the connection point, and
             // remove_ChangeRilRight nulls both together, so each is null only while the other is.

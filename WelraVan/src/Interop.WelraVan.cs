@@ -92,7 +92,7 @@ namespace WelraVan {
         /// </summary>
         void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP  = null;
-            System.Guid TIID_DIALOGSEVENTS = new System.Guid(new byte[]{0x93,0xEA,0x23,0xDA,0xA4,0x26,0x95,0x43,0x85,0x16,0xE6,0xBE,0x2C,0x36,0xD0,0x5F});
+            System.Guid TIID_DIALOGSEVENTS = typeof(__xnDialogs).GUID;
             // Throws if the container does not offer this outgoing interface. In that case
             // m_ConnectionPoint stays null and the list is never created, so the handler is not
             // added.
@@ -628,7 +628,7 @@ namespace WelraVan {
         /// </summary>
         void Init() {
             System.Runtime.InteropServices.ComTypes.IConnectionPoint pCP  = null;
-            System.Guid TIID_XNTIMEREVENTS = new System.Guid(new byte[]{0x86,0x8A,0x5C,0x64,0x07,0x96,0x27,0x4C,0xB3,0x63,0xDF,0x07,0xE7,0x82,0xE9,0xCB});
+            System.Guid TIID_XNTIMEREVENTS = typeof(__xnTimer).GUID;
             m_ConnectionPointContainer.FindConnectionPoint(ref TIID_XNTIMEREVENTS, out pCP);
             this.m_ConnectionPoint = pCP;
             this.m_aEventSinkHelpers = new System.Collections.ArrayList();
