@@ -36,13 +36,13 @@ namespace ConceptComTimeSurvey
             // the last one has been removed.
             if (this.m_ConnectionPoint == null)
               this.Init();
-            __cptTimeSurveyQty_SinkHelper temp = new __cptTimeSurveyQty_SinkHelper();
+            __cptTimeSurveyQty_SinkHelper sinkHelper = new __cptTimeSurveyQty_SinkHelper();
             int cookie = 0;
-            this.m_ConnectionPoint.Advise(temp, out cookie);
+            this.m_ConnectionPoint.Advise(sinkHelper, out cookie);
             // The cookie is kept on the sink because Unadvise needs it at removal.
-            temp.m_dwCookie = cookie;
-            temp.m_ChangeRilRightDelegate = value;
-            this.m_aEventSinkHelpers.Add(temp);
+            sinkHelper.m_dwCookie = cookie;
+            sinkHelper.m_ChangeRilRightDelegate = value;
+            this.m_aEventSinkHelpers.Add(sinkHelper);
           }
           finally
           {
